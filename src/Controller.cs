@@ -22,13 +22,12 @@ public class controller : MonoBehaviour
 		moveDirection *= speed;
 		cont.Move(moveDirection * Time.deltaTime);
 
-		// Each frame turns one degree, and Escape is only read while neither Q nor E is held.
 		if(Input.GetKey(KeyCode.Q))
-			transform.Rotate(Vector3.down);
+			transform.Rotate(Vector3.down * rotateSpeed);
 		else if(Input.GetKey(KeyCode.E))
-			transform.Rotate(Vector3.up);
+			transform.Rotate(Vector3.up * rotateSpeed);
 
-		else if (Input.GetKey(KeyCode.Escape))
+		if (Input.GetKey(KeyCode.Escape))
 			Application.Quit();
 	}
 }
